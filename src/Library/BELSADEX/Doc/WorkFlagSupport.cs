@@ -1,0 +1,44 @@
+using System;
+
+namespace BRATEREX.Library.BELSADEX.Doc
+{
+	[Flags]
+	public enum DocFlag
+	{
+		None = 0,
+		OrderOutKMUpdated = 0x00100000,
+		OrderOutWorkReady = 0x00200000,
+		OrderOutWorkStarted = 0x00400000,
+		OrderOutWorkFinished = 0x00800000,
+		OrderOutWorkDeferred = 0x01000000,
+		OrderOutKMSendToRPZV = 0x02000000,
+		OrderOutWorkUnchecked = 0x04000000
+	}
+
+	/// <summary>
+	/// Podsystem BELSADEX ->tecnical-flags of order_out.flag.
+	/// </summary>
+	public static class WorkFlagSupport
+	{
+		public static DocFlag GetWorkFlag(int flag)
+		{
+			return (DocFlag)(
+				((int)flag & (int)DocFlag.OrderOutWorkReady) |
+				((int)flag & (int)DocFlag.OrderOutWorkStarted) |
+				((int)flag & (int)DocFlag.OrderOutWorkFinished) |
+				((int)flag & (int)DocFlag.OrderOutWorkDeferred) |
+				((int)flag & (int)DocFlag.OrderOutWorkUnchecked));
+		}
+
+		public static int SetWorkFlag(int flag, DocFlag workFlag)
+		{
+			return (flag == int.MinValue ? 0 : flag) &
+				~(int)DocFlag.OrderOutWorkReady &
+				~(int)DocFlag.OrderOutWorkStarted &
+				~(int)DocFlag.OrderOutWorkFinished &
+				~(int)DocFlag.OrderOutWorkDeferred &
+				~(int)DocFlag.OrderOutWorkUnchecked |
+				(int)workFlag;
+		}
+	}
+}
