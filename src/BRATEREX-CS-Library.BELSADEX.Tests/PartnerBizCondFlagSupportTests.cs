@@ -13,13 +13,14 @@ namespace BRATEREX.Library.BELSADEX.Tests
 		public void GetDialListsEachFlagWithItsText()
 		{
 			IPartnerBizCondFlagSupport support = new PartnerBizCondFlagSupport();
+			var dial = support.GetDial();
 
 			Assert.Equal(new List<Tuple<Int32, String>>
 			{
 				Tuple.Create(0, Resources.PartnerBizCondFlag_None),
 				Tuple.Create(0x00100000, Resources.PartnerBizCondFlag_SelfBilling),
-			}, support.GetDial());
-			Assert.Equal("Samofakturace", support.GetDial()[1].Item2);
+			}, dial);
+			Assert.Equal("Samofakturace", dial[1].Item2);
 		}
 
 		[Fact]
