@@ -23,11 +23,11 @@ namespace BRATEREX.Library.BELSADEX.Doc
 		public static DocFlag GetWorkFlag(int flag)
 		{
 			return (DocFlag)(
-				((int)flag & (int)DocFlag.OrderOutWorkReady) |
-				((int)flag & (int)DocFlag.OrderOutWorkStarted) |
-				((int)flag & (int)DocFlag.OrderOutWorkFinished) |
-				((int)flag & (int)DocFlag.OrderOutWorkDeferred) |
-				((int)flag & (int)DocFlag.OrderOutWorkUnchecked));
+				(flag & (int)DocFlag.OrderOutWorkReady) |
+				(flag & (int)DocFlag.OrderOutWorkStarted) |
+				(flag & (int)DocFlag.OrderOutWorkFinished) |
+				(flag & (int)DocFlag.OrderOutWorkDeferred) |
+				(flag & (int)DocFlag.OrderOutWorkUnchecked));
 		}
 
 		public static int SetWorkFlag(int flag, DocFlag workFlag)
