@@ -19,7 +19,7 @@ namespace BRATEREX.Library.BELSADEX.Contact
 	{
 		public static Boolean HasFlag(int flag, PartnerBizCondFlag flagToTest)
 		{
-			return (flag & (int)flagToTest) == (int)flagToTest ? true : false;
+			return (flag & (int)flagToTest) == (int)flagToTest;
 		}
 
 		public List<Tuple<Int32, String>> GetDial()
