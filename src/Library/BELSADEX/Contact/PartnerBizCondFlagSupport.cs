@@ -26,7 +26,7 @@ namespace BRATEREX.Library.BELSADEX.Contact
 		{
 			var ret = new List<Tuple<Int32, String>>();
 			
-			foreach (PartnerBizCondFlag flag in Enum.GetValues(typeof(PartnerBizCondFlag)).Cast<PartnerBizCondFlag>())
+			foreach (PartnerBizCondFlag flag in Enum.GetValues(typeof(PartnerBizCondFlag)))
 			{
 				ret.Add(new Tuple<int, string>((int)flag, GetName(flag)));
 			}
