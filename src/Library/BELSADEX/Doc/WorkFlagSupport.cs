@@ -16,7 +16,7 @@ namespace BRATEREX.Library.BELSADEX.Doc
 	}
 
 	/// <summary>
-	/// Podsystem BELSADEX ->tecnical-flags of order_out.flag.
+	/// Podsystem BELSADEX -> technical flags of order_out.flag.
 	/// </summary>
 	public static class WorkFlagSupport
 	{
